@@ -49,18 +49,7 @@ namespace Lab3_Media
             if (fileName == "")
             { return; }
 
-            // Close raises FormClosing, which asks the same question a second time.
-            switch (MessageBox.Show("Save file before exiting?", "Confirm close...", MessageBoxButtons.YesNoCancel))
-            {
-                case DialogResult.Cancel:
-                    return;
-                case DialogResult.Yes:
-                    SaveFile();
-                    break;
-                case DialogResult.No:
-                    Close();
-                    break;
-            }
+            // Close raises FormClosing, which asks "Save file before exiting?" once.
             Close();
         }
 
