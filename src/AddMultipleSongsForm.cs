@@ -11,11 +11,11 @@ namespace Lab3_Media
         public string genre;
         public int rating;
         /// <summary>
-        /// toAdd becomes true only through the add button, and keepWindowOpen becomes false only
-        /// through Done.
+        /// toAdd and keepWindowOpen become true only through the add button, so Done, Esc and the
+        /// close box all leave keepWindowOpen false.
         /// </summary>
         public bool toAdd = false;
-        public bool keepWindowOpen = true;
+        public bool keepWindowOpen = false;
 
         public AddMultipleSongsForm()
         {
@@ -51,6 +51,7 @@ namespace Lab3_Media
             // between 0 and 5.
             rating = (int)numAddRating.Value;
             toAdd = true;
+            keepWindowOpen = true;
 
             MessageBox.Show(string.Format("\"{0}\" has been successfully added!", title));
             Close();

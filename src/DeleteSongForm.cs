@@ -10,9 +10,10 @@ namespace Lab3_Media
     class DeleteSongForm : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Rows are added in list order, so row i is list position i.
+        /// Rows are added in list order, so row i is list position i. It stays -1 when no row is
+        /// clicked.
         /// </summary>
-        public int indexToDelete;
+        public int indexToDelete = -1;
 
         private System.Windows.Forms.Label lblToDeleteASong;
         private System.Windows.Forms.ListView lstMediaLibrary;

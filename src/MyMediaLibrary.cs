@@ -45,11 +45,8 @@ namespace Lab3_Media
 
         private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // With no file loaded this menu item does nothing at all, not even close.
-            if (fileName == "")
-            { return; }
-
-            // Close raises FormClosing, which asks "Save file before exiting?" once.
+            // Close raises FormClosing, which asks "Save file before exiting?" once when a file is
+            // loaded.
             Close();
         }
 
@@ -60,7 +57,7 @@ namespace Lab3_Media
             // toAdd is false when the dialog was dismissed without a song, so nothing is added.
             if (addSongForm.toAdd)
             {
-                myLinkedList.add(new Song(addSongForm.title, addSongForm.artist, addSongForm.album, addSongForm.genre, addSongForm.rating));
+                AddSong(new Song(addSongForm.title, addSongForm.artist, addSongForm.album, addSongForm.genre, addSongForm.rating));
                 UpdateSongs();
             }
         }
@@ -68,7 +65,8 @@ namespace Lab3_Media
         private void addMultipleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             bool toMakeAnotherSong = true;
-            // The loop only ends when the dialog reports keepWindowOpen as false.
+            // The loop ends when the dialog reports keepWindowOpen as false: Done, Esc or its close
+            // box.
             while (toMakeAnotherSong)
             {
                 AddMultipleSongsForm multipleSongsForm = new AddMultipleSongsForm();
@@ -77,7 +75,7 @@ namespace Lab3_Media
                     return;
                 if (multipleSongsForm.toAdd)
                 {
-                    myLinkedList.add(new Song(multipleSongsForm.title, multipleSongsForm.artist, multipleSongsForm.album, multipleSongsForm.genre, multipleSongsForm.rating));
+                    AddSong(new Song(multipleSongsForm.title, multipleSongsForm.artist, multipleSongsForm.album, multipleSongsForm.genre, multipleSongsForm.rating));
                     UpdateSongs();
                 }
             }
@@ -88,10 +86,12 @@ namespace Lab3_Media
         {
             DeleteSongForm deleteSongForm = new DeleteSongForm(myLinkedList);
             deleteSongForm.ShowDialog();
-            // indexToDelete is read whether or not the user chose anything, so its value must be
-            // valid for delete in that case too.
-            myLinkedList.delete(deleteSongForm.indexToDelete);
-            UpdateSongs();
+            // indexToDelete stays -1 when the picker was closed without a click.
+            if (deleteSongForm.indexToDelete != -1)
+            {
+                myLinkedList.delete(deleteSongForm.indexToDelete);
+                UpdateSongs();
+            }
         }
 
         private void openHelpDocumentToolStripMenuItem_Click(object sender, EventArgs e)
@@ -125,11 +125,7 @@ namespace Lab3_Media
                     // rating in that order, and a record with fewer than four data lines raises
                     // ArgumentOutOfRangeException.
                     while ((record = reader.GetSong()) != null)
-                        myLinkedList.add(new Song(record.song, record.Data[0], record.Data[1], record.Data[2], Int32.Parse(record.Data[3])));
-
-                    // Songs are appended to the existing list, so loading a second file adds to
-                    // the library rather than replacing it.
-                    UpdateSongs();
+                        AddSong(new Song(record.song, record.Data[0], record.Data[1], record.Data[2], Int32.Parse(record.Data[3])));
                 }
                 catch (System.IO.InvalidDataException ex)
                 {
@@ -152,7 +148,10 @@ namespace Lab3_Media
                     MessageBox.Show($"Unexpected file error: {ex.Message}");
                 }
                 // This runs even after a caught parse error, so songs read before the bad record
-                // stay in the list and fileName still names the file.
+                // stay in the list and show, and fileName still names the file. Songs are appended
+                // to the existing list, so loading a second file adds to the library rather than
+                // replacing it.
+                UpdateSongs();
                 this.fileName = fileName;
             }
         }
@@ -220,6 +219,31 @@ namespace Lab3_Media
             }
         }
 
+        /// <summary>
+        /// Places a new song in the order of the column the list is sorted by.
+        /// </summary>
+        private void AddSong(Song song)
+        {
+            switch (currentSorted)
+            {
+                case "artist":
+                    myLinkedList.addByArtist(song);
+                    break;
+                case "album":
+                    myLinkedList.addByAlbum(song);
+                    break;
+                case "genre":
+                    myLinkedList.addByGenre(song);
+                    break;
+                case "rating":
+                    myLinkedList.addByRating(song);
+                    break;
+                default:
+                    myLinkedList.add(song);
+                    break;
+            }
+        }
+
         private void UpdateSongs()
         {
             lstMediaLibrary.Items.Clear();
@@ -248,14 +272,17 @@ namespace Lab3_Media
         {
             LinkedListIterator i;
 
+            // An empty library has nothing to reorder, and the iterator needs a first song.
+            if (myLinkedList.size() == 0)
+                return;
+
             // New column is title
             if (e.Column == 0)
             {
                 if (currentSorted != "title")
                 {
                     i = new LinkedListIterator(myLinkedList);
-                    // do/while calls next() before hasNext(), so this assumes the list holds at
-                    // least one song.
+                    // do/while calls next() before hasNext(), which the empty check above allows.
                     do
                     {
                         // add keeps the iteration order, and title order is treated as the order
@@ -290,7 +317,7 @@ namespace Lab3_Media
                     currentSorted = "artist";
                 }
                 else
-                    MessageBox.Show("Library is already by artist.");
+                    MessageBox.Show("Library is already sorted by artist.");
             }
 
             // New column is album

@@ -35,7 +35,7 @@ namespace Lab3_Media.Tests
         }
 
         [Fact]
-        public void AddSongPlacesSongByTitleAndCancelAddsNothing()
+        public void AddSongPlacesSongByTheSortedColumnAndCancelAddsNothing()
         {
             using (var lib = new Library(ABC))
             {
@@ -46,11 +46,18 @@ namespace Lab3_Media.Tests
 
                 Ui.Answer(() => lib.Click("addSongToolStripMenuItem"), Ui.Press("Cancel", "txtAddTitle", "D"));
                 Assert.Equal("AABBC", Titles(lib));
+
+                ClickColumn(lib, 4);
+                Ui.Answer(() => lib.Click("addSongToolStripMenuItem"), Ui.Press("Add Song To Library", "txtAddTitle", "AA"), Ui.Press("OK"));
+                Assert.Equal("BACAAAB", Titles(lib));
+                ClickColumn(lib, 2);
+                Ui.Answer(() => lib.Click("addSongToolStripMenuItem"), Ui.Press("Add Song To Library", "txtAddTitle", "AAA"), Ui.Press("OK"));
+                Assert.Equal("CABAAAAAAB", Titles(lib));
             }
         }
 
         [Fact]
-        public void AddMultipleAddsEachSongUntilDone()
+        public void AddMultipleAddsEachSongUntilDoneOrCloseBox()
         {
             using (var lib = new Library(ABC))
             {
@@ -58,16 +65,23 @@ namespace Lab3_Media.Tests
                 Ui.Answer(() => lib.Click("addMultipleToolStripMenuItem"),
                     Ui.Press(more, "txtAddTitle", "E"), Ui.Press("OK"), Ui.Press(more, "txtAddTitle", "D"), Ui.Press("OK"), Ui.Press("Done"));
                 Assert.Equal("ABCDE", Titles(lib));
+
+                var messages = Ui.Answer(() => lib.Click("addMultipleToolStripMenuItem"), Ui.Press(more, "txtAddTitle", "F"), Ui.Press("OK"), f => f.Close());
+                Assert.Equal(new[] { "\"F\" has been successfully added!" }, messages);
+                Assert.Equal("ABCDEF", Titles(lib));
             }
         }
 
         [Fact]
-        public void DeleteSongRemovesTheClickedSong()
+        public void DeleteSongRemovesTheClickedSongOnly()
         {
             using (var lib = new Library(ABC))
             {
                 Ui.Answer(() => lib.Click("deleteSongToolStripMenuItem1"),
                     f => Ui.Get<ListView>(f, "lstMediaLibrary").Items[1].Selected = true);
+                Assert.Equal("AC", Titles(lib));
+
+                Ui.Answer(() => lib.Click("deleteSongToolStripMenuItem1"), f => f.Close());
                 Assert.Equal("AC", Titles(lib));
             }
         }
@@ -87,6 +101,11 @@ namespace Lab3_Media.Tests
                 Assert.Equal(new[] { "Library is already sorted by title." }, messages);
                 Assert.Equal("ABC", Titles(lib));
             }
+            using (var lib = new Library(""))
+            {
+                ClickColumn(lib, 1);
+                Assert.Empty(lib.Rows());
+            }
         }
 
         [Fact]
@@ -105,7 +124,7 @@ namespace Lab3_Media.Tests
         }
 
         [Fact]
-        public void LoadLibraryReportsEachCorruptFileAndGoesOn()
+        public void LoadLibraryReportsEachCorruptFileAndShowsTheSongsBefore()
         {
             using (var lib = new Library(ABC))
             {
@@ -117,12 +136,13 @@ namespace Lab3_Media.Tests
                     new[] { Ui.Song("T", "a", "b", "c", "five"), "Invalid data. Bad numeric data in the data file: data is non-numeric." },
                     new[] { Ui.Song("T", "a", "b", "c", "99999999999"), "Invalid data. Bad numeric data in the data file: data too large or too small." },
                 };
+                string shown = "ABC";
                 foreach (var c in cases)
                 {
-                    File.WriteAllText(bad, c[0]);
+                    File.WriteAllText(bad, Ui.Song("D", "d", "d", "d", 1) + c[0]);
                     Assert.Equal(new[] { c[1] }, Ui.Answer(() => Load(lib, bad), Ui.Press("OK")));
+                    Assert.Equal(shown += "D", Titles(lib));
                 }
-                Assert.Equal("ABC", Titles(lib));
             }
         }
 
@@ -163,6 +183,12 @@ namespace Lab3_Media.Tests
                 Assert.Single(Ui.Answer(() => lib.Click("exitToolStripMenuItem1"), Ui.Press("No")));
                 Assert.False(lib.Form.Visible);
                 Assert.StartsWith("C\n", File.ReadAllText(lib.DataFile));
+            }
+            using (var lib = new Library(ABC))
+            {
+                Assert.ThrowsAny<TargetInvocationException>(() => Load(lib, lib.DataFile + ".missing"));
+                Assert.Empty(Ui.Answer(() => lib.Click("exitToolStripMenuItem1")));
+                Assert.False(lib.Form.Visible);
             }
         }
 

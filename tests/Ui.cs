@@ -66,13 +66,14 @@ namespace Lab3_Media.Tests
 
         /// <summary>
         /// Runs act while a timer answers each dialog it opens with the next step, in order, and
-        /// returns the text of every message box shown.
+        /// returns the text of every message box shown. A dialog beyond the steps fails the call.
         /// </summary>
         public static List<string> Answer(Action act, params Action<Form>[] steps)
         {
             var queue = new Queue<Action<Form>>(steps);
             var handled = new HashSet<Form>();
             var messages = new List<string>();
+            var unexpected = new List<string>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -81,13 +82,18 @@ namespace Lab3_Media.Tests
                     return;
                 if (top.GetType().Name == "MessageBoxForm")
                     messages.Add(Get<string>(top, "msgbox_text"));
-                Action<Form> step = queue.Count > 0 ? queue.Dequeue() : f => f.Close();
+                Action<Form> step = queue.Count > 0 ? queue.Dequeue() : f =>
+                {
+                    unexpected.Add(f.Text);
+                    if (f.CancelButton is Button) ((Button)f.CancelButton).PerformClick(); else f.Close();
+                };
                 top.BeginInvoke(new Action(() => step(top)));
             };
             timer.Start();
             try { act(); }
             finally { timer.Dispose(); }
             Assert.Empty(queue);
+            Assert.Empty(unexpected);
             return messages;
         }
 
