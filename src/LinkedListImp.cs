@@ -552,12 +552,11 @@ namespace Lab3_Media
                     curNode = curNode.getNext();
                 }
 
-                // currentNode is the same node as curNode, so the return value is x, the value
-                // just stored.
-                ListNode currentNode = curNode;
+                // The old value is kept before x is stored, so it can be returned.
+                object oldValue = curNode.getValue();
                 curNode.setValue(x);
 
-                return currentNode.getValue();
+                return oldValue;
             }
             else
                 return null;
@@ -652,16 +651,24 @@ namespace Lab3_Media
         {
             if (mySize != 0)
             {
+                object result = myTail.getValue();
+                // curNode is walked to the node before the tail, which becomes the new tail.
                 ListNode curNode = myHead;
-                for (int listIndex = 0; listIndex < mySize; listIndex++)
+                for (int listIndex = 0; listIndex < mySize - 2; listIndex++)
                 {
-                    curNode.setValue(curNode.getNext());
+                    curNode = curNode.getNext();
                 }
 
                 myTail = curNode;
+                myTail.setNext(null);
                 mySize--;
+                if (mySize == 0)
+                {
+                    myHead = null;
+                    myTail = null;
+                }
 
-                return myTail;
+                return result;
             }
             else
                 return null;

@@ -14,7 +14,7 @@ namespace Lab3_Media
         public bool firstTime;
         
         /// <summary>
-        /// This expects a non-empty list, since next() and hasNext() dereference currentNode.
+        /// This expects a non-empty list before next(), since next() dereferences currentNode.
         /// </summary>
         public LinkedListIterator(LinkedListImp passedLinkedList)
         {
@@ -41,7 +41,8 @@ namespace Lab3_Media
 
         public bool hasNext()
        {
-            if(currentNode.getNext() == null)
+            // Before the first next() the head itself is still to come.
+            if(firstTime ? currentNode == null : currentNode.getNext() == null)
             {
                 return false;
             }

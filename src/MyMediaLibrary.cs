@@ -116,7 +116,18 @@ namespace Lab3_Media
             this.fileName = "";
 
             TalnoRio.FileIO.FileRecord record;
-            using (StreamReader sr = new StreamReader(fileName))
+            StreamReader sr;
+            try
+            {
+                sr = new StreamReader(fileName);
+            }
+            catch (IOException ex)
+            {
+                // A missing or unreadable file shows its message and the program goes on.
+                MessageBox.Show($"Unexpected file error: {ex.Message}");
+                return;
+            }
+            using (sr)
             {
                 TalnoRio.FileIO.RecordReader reader = new TalnoRio.FileIO.RecordReader(sr);
                 try
@@ -126,6 +137,10 @@ namespace Lab3_Media
                     // ArgumentOutOfRangeException.
                     while ((record = reader.GetSong()) != null)
                         AddSong(new Song(record.song, record.Data[0], record.Data[1], record.Data[2], Int32.Parse(record.Data[3])));
+
+                    // Only a file read to its end becomes the one Save writes, so a save never
+                    // overwrites the songs after a bad record.
+                    this.fileName = fileName;
                 }
                 catch (System.IO.InvalidDataException ex)
                 {
@@ -148,11 +163,9 @@ namespace Lab3_Media
                     MessageBox.Show($"Unexpected file error: {ex.Message}");
                 }
                 // This runs even after a caught parse error, so songs read before the bad record
-                // stay in the list and show, and fileName still names the file. Songs are appended
-                // to the existing list, so loading a second file adds to the library rather than
-                // replacing it.
+                // stay in the list and show. Songs are appended to the existing list, so loading a
+                // second file adds to the library rather than replacing it.
                 UpdateSongs();
-                this.fileName = fileName;
             }
         }
 

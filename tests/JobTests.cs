@@ -32,6 +32,14 @@ namespace Lab3_Media.Tests
         {
             using (var lib = new Library(Ui.Song("B", "b", "b", "b", 2) + Ui.Song("A", "a", "a", "a", 1)))
                 Assert.Equal(new[] { "A|a|a|a|1", "B|b|b|b|2" }, lib.Rows());
+
+            Library none = null;
+            var messages = Ui.Answer(() => none = new Library(null), Ui.Press("OK"));
+            using (none)
+            {
+                Assert.StartsWith("Unexpected file error: ", Assert.Single(messages));
+                Assert.Empty(none.Rows());
+            }
         }
 
         [Fact]
@@ -143,6 +151,9 @@ namespace Lab3_Media.Tests
                     Assert.Equal(new[] { c[1] }, Ui.Answer(() => Load(lib, bad), Ui.Press("OK")));
                     Assert.Equal(shown += "D", Titles(lib));
                 }
+
+                Assert.Equal(new[] { "No data to save!" }, Ui.Answer(() => lib.Click("saveFileMenuItem"), Ui.Press("OK")));
+                Assert.StartsWith(Ui.Song("D", "d", "d", "d", 1) + "T\n", File.ReadAllText(bad));
             }
         }
 
@@ -157,7 +168,7 @@ namespace Lab3_Media.Tests
                     File.ReadAllText(lib.DataFile).Replace("\r", ""));
 
                 string missing = lib.DataFile + ".missing";
-                Assert.ThrowsAny<TargetInvocationException>(() => Load(lib, missing));
+                Assert.StartsWith("Unexpected file error: ", Assert.Single(Ui.Answer(() => Load(lib, missing), Ui.Press("OK"))));
                 var messages = Ui.Answer(() => lib.Click("saveFileMenuItem"), Ui.Press("OK"));
                 Assert.Equal(new[] { "No data to save!" }, messages);
                 Assert.False(File.Exists(missing));
@@ -186,7 +197,7 @@ namespace Lab3_Media.Tests
             }
             using (var lib = new Library(ABC))
             {
-                Assert.ThrowsAny<TargetInvocationException>(() => Load(lib, lib.DataFile + ".missing"));
+                Ui.Answer(() => Load(lib, lib.DataFile + ".missing"), Ui.Press("OK"));
                 Assert.Empty(Ui.Answer(() => lib.Click("exitToolStripMenuItem1")));
                 Assert.False(lib.Form.Visible);
             }

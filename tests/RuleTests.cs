@@ -43,6 +43,31 @@ namespace Lab3_Media.Tests
         }
 
         [Fact]
+        public void RemoveLastAndSetReturnTheValueTheyTake()
+        {
+            var list = List("a", "b", "c");
+            Assert.Equal("c", list.removeLast());
+            Assert.Equal("ab/b", Walk(list));
+            list.add("d");
+            Assert.Equal("abd/d", Walk(list));
+            Assert.Equal("b", list.set(1, "bb"));
+            Assert.Equal("abbd/d", Walk(list));
+
+            var one = List("a");
+            Assert.Equal("a", one.removeLast());
+            Assert.Null(one.First);
+        }
+
+        [Fact]
+        public void IteratorVisitsTheOnlySong()
+        {
+            var i = new LinkedListIterator(List("a"));
+            Assert.True(i.hasNext());
+            Assert.Equal("a", i.next());
+            Assert.False(i.hasNext());
+        }
+
+        [Fact]
         public void RecordsReadBackAsWritten()
         {
             var stream = new MemoryStream();

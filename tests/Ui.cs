@@ -10,7 +10,7 @@ namespace Lab3_Media.Tests
 {
     /// <summary>
     /// The main window, started from a working directory two levels below a temporary folder
-    /// holding the Data.txt given, and shown as the program shows it.
+    /// holding the Data.txt given (none for null), and shown as the program shows it.
     /// </summary>
     class Library : IDisposable
     {
@@ -23,7 +23,8 @@ namespace Lab3_Media.Tests
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(Path.Combine(dir, "bin", "Debug"));
             DataFile = Path.Combine(dir, "Data.txt");
-            File.WriteAllText(DataFile, data);
+            if (data != null)
+                File.WriteAllText(DataFile, data);
             Environment.CurrentDirectory = Path.Combine(dir, "bin", "Debug");
             Form = new MyMediaLibrary();
             Form.Show();
