@@ -651,6 +651,10 @@ namespace Lab3_Media
         {
             if (mySize != 0)
             {
+                // A single node is both head and tail, and removeFirst already clears both.
+                if (mySize == 1)
+                    return removeFirst();
+
                 object result = myTail.getValue();
                 // curNode is walked to the node before the tail, which becomes the new tail.
                 ListNode curNode = myHead;
@@ -662,11 +666,6 @@ namespace Lab3_Media
                 myTail = curNode;
                 myTail.setNext(null);
                 mySize--;
-                if (mySize == 0)
-                {
-                    myHead = null;
-                    myTail = null;
-                }
 
                 return result;
             }

@@ -116,57 +116,48 @@ namespace Lab3_Media
             this.fileName = "";
 
             TalnoRio.FileIO.FileRecord record;
-            StreamReader sr;
             try
             {
-                sr = new StreamReader(fileName);
-            }
-            catch (IOException ex)
-            {
-                // A missing or unreadable file shows its message and the program goes on.
-                MessageBox.Show($"Unexpected file error: {ex.Message}");
-                return;
-            }
-            using (sr)
-            {
-                TalnoRio.FileIO.RecordReader reader = new TalnoRio.FileIO.RecordReader(sr);
-                try
+                // The file is opened inside the try, so a missing or unreadable file shows its
+                // message and the program goes on.
+                using (StreamReader sr = new StreamReader(fileName))
                 {
+                    TalnoRio.FileIO.RecordReader reader = new TalnoRio.FileIO.RecordReader(sr);
                     // Each record's first line is the title; Data holds artist, album, genre and
                     // rating in that order, and a record with fewer than four data lines raises
                     // ArgumentOutOfRangeException.
                     while ((record = reader.GetSong()) != null)
                         AddSong(new Song(record.song, record.Data[0], record.Data[1], record.Data[2], Int32.Parse(record.Data[3])));
+                }
 
-                    // Only a file read to its end becomes the one Save writes, so a save never
-                    // overwrites the songs after a bad record.
-                    this.fileName = fileName;
-                }
-                catch (System.IO.InvalidDataException ex)
-                {
-                    MessageBox.Show($"Corrupt data: {ex.Message}");
-                }
-                catch (ArgumentOutOfRangeException)
-                {
-                    MessageBox.Show($"Corrupt data: missing data ");
-                }
-                catch (FormatException)
-                {
-                    MessageBox.Show($"Invalid data. Bad numeric data in the data file: data is non-numeric.");
-                }
-                catch (OverflowException)
-                {
-                    MessageBox.Show($"Invalid data. Bad numeric data in the data file: data too large or too small.");
-                }
-                catch (IOException ex)
-                {
-                    MessageBox.Show($"Unexpected file error: {ex.Message}");
-                }
-                // This runs even after a caught parse error, so songs read before the bad record
-                // stay in the list and show. Songs are appended to the existing list, so loading a
-                // second file adds to the library rather than replacing it.
-                UpdateSongs();
+                // Only a file read to its end becomes the one Save writes, so a save never
+                // overwrites the songs after a bad record.
+                this.fileName = fileName;
             }
+            catch (System.IO.InvalidDataException ex)
+            {
+                MessageBox.Show($"Corrupt data: {ex.Message}");
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                MessageBox.Show($"Corrupt data: missing data ");
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show($"Invalid data. Bad numeric data in the data file: data is non-numeric.");
+            }
+            catch (OverflowException)
+            {
+                MessageBox.Show($"Invalid data. Bad numeric data in the data file: data too large or too small.");
+            }
+            catch (IOException ex)
+            {
+                MessageBox.Show($"Unexpected file error: {ex.Message}");
+            }
+            // This runs even after a caught error, so songs read before the bad record stay in
+            // the list and show. Songs are appended to the existing list, so loading a second
+            // file adds to the library rather than replacing it.
+            UpdateSongs();
         }
 
         private void saveFileMenuItem_Click(object sender, EventArgs e)
