@@ -31,7 +31,7 @@ namespace Lab3_Media
             this.lstMediaLibrary = new System.Windows.Forms.ListView();
             this.lblMelbezo = new System.Windows.Forms.Label();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.menuBoxUpperRack = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loadLibraryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -73,7 +73,7 @@ namespace Lab3_Media
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.menuBoxUpperRack,
+            this.fileToolStripMenuItem,
             this.addToolStripMenuItem,
             this.deleteToolStripMenuItem,
             this.helpToolStripMenuItem1});
@@ -83,15 +83,15 @@ namespace Lab3_Media
             this.menuStrip1.TabIndex = 2;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // menuBoxUpperRack
+            // fileToolStripMenuItem
             // 
-            this.menuBoxUpperRack.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.saveFileMenuItem,
             this.loadLibraryMenuItem,
             this.exitToolStripMenuItem1});
-            this.menuBoxUpperRack.Name = "menuBoxUpperRack";
-            this.menuBoxUpperRack.Size = new System.Drawing.Size(35, 20);
-            this.menuBoxUpperRack.Text = "File";
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(35, 20);
+            this.fileToolStripMenuItem.Text = "File";
             // 
             // saveFileMenuItem
             // 
@@ -203,7 +203,7 @@ namespace Lab3_Media
         private System.Windows.Forms.ListView lstMediaLibrary;
         private System.Windows.Forms.Label lblMelbezo;
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem menuBoxUpperRack;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem addToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem addSongToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveFileMenuItem;
