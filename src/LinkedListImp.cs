@@ -82,10 +82,10 @@ namespace Lab3_Media
             }
             else
             {
-                // higherRating becomes the node to link after and newBottom the node to link
-                // before. If either stays null, the new value belongs at an end.
-                ListNode higherRating = null;
-                ListNode newBottom = null;
+                // nodeBefore becomes the node the new value follows and nodeAfter the node it
+                // precedes. If either stays null, the new value belongs at an end.
+                ListNode nodeBefore = null;
+                ListNode nodeAfter = null;
 
                 IComparable compare = (IComparable)myHead.getValue();
                 ListNode currentNode = myHead;
@@ -95,7 +95,7 @@ namespace Lab3_Media
                 {
                     if (compare.CompareTo(x) <= 0)
                     {
-                        higherRating = currentNode;
+                        nodeBefore = currentNode;
                     }
                     currentNode = currentNode.getNext();
                     compare = (IComparable)currentNode.getValue();
@@ -104,7 +104,7 @@ namespace Lab3_Media
                 currentNode = myHead;
                 compare = (IComparable)currentNode.getValue();
 
-                // Looks for a successor only when the tail is greater than x. Otherwise newBottom
+                // Looks for a successor only when the tail is greater than x. Otherwise nodeAfter
                 // stays null and x is appended.
                 if (((IComparable)myTail.getValue()).CompareTo(x) > 0)
                 {
@@ -117,18 +117,18 @@ namespace Lab3_Media
                             currentNode = currentNode.getNext();
                             compare = (IComparable)currentNode.getValue();
                         }
-                        newBottom = currentNode;
+                        nodeAfter = currentNode;
                     }
                 }
 
                 // addFirst and addLast already raise mySize, so this decrement cancels the
                 // mySize++ below and the count grows by one overall.
-                if (higherRating == null)
+                if (nodeBefore == null)
                 {
                     addFirst(x);
                     mySize--;
                 }
-                else if (newBottom == null)
+                else if (nodeAfter == null)
                 {
                     addLast(x);
                     mySize--;
@@ -137,8 +137,8 @@ namespace Lab3_Media
                 {
                     // Splices the new node between the two nodes found, giving "C" -> "D" -> "E",
                     // and the count goes from 3 to 4.
-                    newNode.setNext(newBottom);
-                    higherRating.setNext(newNode);
+                    newNode.setNext(nodeAfter);
+                    nodeBefore.setNext(newNode);
                 }
             }
 
@@ -177,8 +177,8 @@ namespace Lab3_Media
             }
             else
             {
-                ListNode higherRating = null;
-                ListNode newBottom = null;
+                ListNode nodeBefore = null;
+                ListNode nodeAfter = null;
 
                 Song compare = (Song)myHead.getValue();
                 ArtistComparer comp = new ArtistComparer();
@@ -187,7 +187,7 @@ namespace Lab3_Media
                 {
                     if (comp.Compare(compare, (Song)x) <= 0)
                     {
-                        higherRating = currentNode;
+                        nodeBefore = currentNode;
                     }
                     currentNode = currentNode.getNext();
                     compare = (Song)currentNode.getValue();
@@ -205,24 +205,24 @@ namespace Lab3_Media
                             currentNode = currentNode.getNext();
                             compare = (Song)currentNode.getValue();
                         }
-                        newBottom = currentNode;
+                        nodeAfter = currentNode;
                     }
                 }
 
-                if (higherRating == null)
+                if (nodeBefore == null)
                 {
                     addFirst(x);
                     mySize--;
                 }
-                else if (newBottom == null)
+                else if (nodeAfter == null)
                 {
                     addLast(x);
                     mySize--;
                 }
                 else
                 {
-                    newNode.setNext(newBottom);
-                    higherRating.setNext(newNode);
+                    newNode.setNext(nodeAfter);
+                    nodeBefore.setNext(newNode);
                 }
             }
 
@@ -260,8 +260,8 @@ namespace Lab3_Media
             }
             else
             {
-                ListNode higherRating = null;
-                ListNode newBottom = null;
+                ListNode nodeBefore = null;
+                ListNode nodeAfter = null;
 
                 Song compare = (Song)myHead.getValue();
                 AlbumComparer comp = new AlbumComparer();
@@ -270,7 +270,7 @@ namespace Lab3_Media
                 {
                     if (comp.Compare(compare, (Song)newNode.getValue()) <= 0)
                     {
-                        higherRating = currentNode;
+                        nodeBefore = currentNode;
                     }
                     currentNode = currentNode.getNext();
                     compare = (Song)currentNode.getValue();
@@ -288,24 +288,24 @@ namespace Lab3_Media
                             currentNode = currentNode.getNext();
                             compare = (Song)currentNode.getValue();
                         }
-                        newBottom = currentNode;
+                        nodeAfter = currentNode;
                     }
                 }
 
-                if (higherRating == null)
+                if (nodeBefore == null)
                 {
                     addFirst(x);
                     mySize--;
                 }
-                else if (newBottom == null)
+                else if (nodeAfter == null)
                 {
                     addLast(x);
                     mySize--;
                 }
                 else
                 {
-                    newNode.setNext(newBottom);
-                    higherRating.setNext(newNode);
+                    newNode.setNext(nodeAfter);
+                    nodeBefore.setNext(newNode);
                 }
             }
 
@@ -343,8 +343,8 @@ namespace Lab3_Media
             }
             else
             {
-                ListNode higherRating = null;
-                ListNode newBottom = null;
+                ListNode nodeBefore = null;
+                ListNode nodeAfter = null;
 
                 Song compare = (Song)myHead.getValue();
                 GenreComparer comp = new GenreComparer();
@@ -353,7 +353,7 @@ namespace Lab3_Media
                 {
                     if (comp.Compare(compare, (Song)newNode.getValue()) <= 0)
                     {
-                        higherRating = currentNode;
+                        nodeBefore = currentNode;
                     }
                     currentNode = currentNode.getNext();
                     compare = (Song)currentNode.getValue();
@@ -371,24 +371,24 @@ namespace Lab3_Media
                             currentNode = currentNode.getNext();
                             compare = (Song)currentNode.getValue();
                         }
-                        newBottom = currentNode;
+                        nodeAfter = currentNode;
                     }
                 }
 
-                if (higherRating == null)
+                if (nodeBefore == null)
                 {
                     addFirst(x);
                     mySize--;
                 }
-                else if (newBottom == null)
+                else if (nodeAfter == null)
                 {
                     addLast(x);
                     mySize--;
                 }
                 else
                 {
-                    newNode.setNext(newBottom);
-                    higherRating.setNext(newNode);
+                    newNode.setNext(nodeAfter);
+                    nodeBefore.setNext(newNode);
                 }
             }
 
@@ -427,8 +427,8 @@ namespace Lab3_Media
             }
             else
             {
-                ListNode higherRating = null;
-                ListNode newBottom = null;
+                ListNode nodeBefore = null;
+                ListNode nodeAfter = null;
 
                 Song compare = (Song)myHead.getValue();
                 RatingComparer comp = new RatingComparer();
@@ -437,7 +437,7 @@ namespace Lab3_Media
                 {
                     if (comp.Compare(compare, (Song)newNode.getValue()) <= 0)
                     {
-                        higherRating = currentNode;
+                        nodeBefore = currentNode;
                     }
                     currentNode = currentNode.getNext();
                     compare = (Song)currentNode.getValue();
@@ -455,24 +455,24 @@ namespace Lab3_Media
                             currentNode = currentNode.getNext();
                             compare = (Song)currentNode.getValue();
                         }
-                        newBottom = currentNode;
+                        nodeAfter = currentNode;
                     }
                 }
 
-                if (higherRating == null)
+                if (nodeBefore == null)
                 {
                     addFirst(x);
                     mySize--;
                 }
-                else if (newBottom == null)
+                else if (nodeAfter == null)
                 {
                     addLast(x);
                     mySize--;
                 }
                 else
                 {
-                    newNode.setNext(newBottom);
-                    higherRating.setNext(newNode);
+                    newNode.setNext(nodeAfter);
+                    nodeBefore.setNext(newNode);
                 }
             }
 
