@@ -291,7 +291,7 @@ namespace Lab3_Media
                     {
                         // add keeps the iteration order, and title order is treated as the order
                         // in which songs were added.
-                        temporaryLinkedList.add((Song)i.next());
+                        temporaryLinkedList.add(i.next());
                     } while (i.hasNext());
 
                     // The rebuilt list replaces the old one and a new empty list is made, so the
@@ -313,7 +313,7 @@ namespace Lab3_Media
                     i = new LinkedListIterator(myLinkedList);
                     do
                     {
-                        temporaryLinkedList.addByArtist((Song)i.next());
+                        temporaryLinkedList.addByArtist(i.next());
                     } while (i.hasNext());
 
                     myLinkedList = temporaryLinkedList;
@@ -332,7 +332,7 @@ namespace Lab3_Media
                     i = new LinkedListIterator(myLinkedList);
                     do
                     {
-                        temporaryLinkedList.addByAlbum((Song)i.next());
+                        temporaryLinkedList.addByAlbum(i.next());
                     } while (i.hasNext());
 
                     myLinkedList = temporaryLinkedList;
@@ -351,7 +351,7 @@ namespace Lab3_Media
                     i = new LinkedListIterator(myLinkedList);
                     do
                     {
-                        temporaryLinkedList.addByGenre((Song)i.next());
+                        temporaryLinkedList.addByGenre(i.next());
                     } while (i.hasNext());
 
                     myLinkedList = temporaryLinkedList;
@@ -370,7 +370,7 @@ namespace Lab3_Media
                     i = new LinkedListIterator(myLinkedList);
                     do
                     {
-                        temporaryLinkedList.addByRating((Song)i.next());
+                        temporaryLinkedList.addByRating(i.next());
                     } while (i.hasNext());
 
                     myLinkedList = temporaryLinkedList;
